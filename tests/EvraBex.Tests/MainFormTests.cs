@@ -60,6 +60,11 @@ namespace EvraBex.Tests
         void Click(String _button, Func<bool> _done)
         {
             ((Button)Find(form, _button)).PerformClick();
+            Wait(_done);
+        }
+
+        void Wait(Func<bool> _done)
+        {
             DateTime until = DateTime.Now.AddSeconds(10);
             while (!_done() && DateTime.Now < until)
             {
@@ -94,6 +99,7 @@ namespace EvraBex.Tests
             Assert.Equal(new[] { Color.Green, Color.YellowGreen }, Tiles.Select(t => t.BackColor));
             Button tile = Tiles[1];
             tile.PerformClick();
+            Wait(() => Log.Contains("ChangeSensorState"));
             Click("getSensor_btn", () => Tiles[1] != tile);
             Assert.Equal(new[] { Color.Green, Color.Green }, Tiles.Select(t => t.BackColor));
             Assert.Equal(Color.Green, tile.BackColor);
@@ -123,6 +129,7 @@ namespace EvraBex.Tests
             };
             typist.Start();
             tile.PerformClick();
+            Wait(() => Log.Contains(_entry));
             Click("getSecurity_btn", () => Tiles[0] != tile);
             Assert.True(keptOpen);
             Assert.Contains(_entry, Log);
