@@ -12,7 +12,8 @@ namespace EvraBex
         {
             InitializeComponent();
             //Set Credentials before doing any request
-            Helper.RequestMaker.GetInstance().SetupCredentials("admin", "admin", Environment.GetEnvironmentVariable("EVRABEX_PANEL") ?? "192.168.0.115");
+            Helper.RequestMaker.GetInstance().SetupCredentials(Environment.GetEnvironmentVariable("EVRABEX_USER") ?? "admin",
+                Environment.GetEnvironmentVariable("EVRABEX_PASSWORD") ?? "admin", Environment.GetEnvironmentVariable("EVRABEX_PANEL") ?? "192.168.0.115");
             Helper.RequestMaker.GetInstance().APIJsonResultEvent += MainForm_APIJsonResultEvent;
         }
 

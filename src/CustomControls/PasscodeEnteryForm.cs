@@ -1,6 +1,6 @@
 /*
  * Asks for the security passcode. OK with a whole number hands it to the security tile that
- * opened the dialog and closes it; any other entry keeps it open.
+ * opened the dialog and closes it with OK; any other entry keeps it open.
  */
 using System;
 using System.Windows.Forms;
@@ -22,7 +22,7 @@ namespace EvraBex.CustomControls
             if (int.TryParse(passcodeTxtBx.Text, out int passcode))
             {
                 owner.SetPasscode(passcode);
-                Close();
+                DialogResult = DialogResult.OK;
             }
         }
     }

@@ -1,8 +1,8 @@
 /*
  * Shows one security zone as a button, green when its state string is "Enabled" and CadetBlue
- * otherwise. A tap opens the passcode dialog modally. It then sends a disable request if the zone
- * is enabled, or an activate request if not, with the passcode last stored by SetPasscode. Only a
- * 200 response replaces the stored state and recolours the button.
+ * otherwise. A tap opens the passcode dialog modally. Once it closes with OK, it sends a disable
+ * request if the zone is enabled, or an activate request if not, with the passcode last stored by
+ * SetPasscode. Only a 200 response replaces the stored state and recolours the button.
  */
 using System;
 using System.Drawing;
@@ -45,8 +45,11 @@ namespace EvraBex.CustomControls
         {
             PasscodeEnteryForm secretdialog = new PasscodeEnteryForm(this);
             // ShowDialog blocks until the dialog closes, so a passcode set while it is open is the
-            // one sent below. With no SetPasscode call the value is 0.
-            secretdialog.ShowDialog();
+            // one sent below. A dialog closed without OK sends nothing.
+            DialogResult answer = secretdialog.ShowDialog();
+            secretdialog.Dispose();
+            if (answer != DialogResult.OK)
+                return;
 
             if (securityState == "Enabled")
             {

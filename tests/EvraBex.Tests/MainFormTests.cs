@@ -10,7 +10,6 @@ using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
 using EvraBex.CustomControls;
-using EvraBex.Helper;
 using TouchPanel;
 using Xunit;
 
@@ -36,6 +35,7 @@ namespace EvraBex.Tests
         {
             form.Dispose();
             panel.Stop();
+            Environment.SetEnvironmentVariable("EVRABEX_PASSWORD", null);
         }
 
         static int FreePort()
@@ -108,6 +108,7 @@ namespace EvraBex.Tests
         [Theory]
         [InlineData("1234", "ActivateSecurity -> 200", "Green")]
         [InlineData("4321", "ActivateSecurity -> 403", "CadetBlue")]
+        [InlineData(null, "GetSecurityList -> 200", "CadetBlue")]
         public void SecurityTapWithPasscodeSwitchesTheZone(String _passcode, String _entry, String _colour)
         {
             Click("getSecurity_btn", () => Tiles.Length == 1);
@@ -125,7 +126,10 @@ namespace EvraBex.Tests
                 ((Button)Find(dialog, "ok_btn")).PerformClick();
                 keptOpen = dialog.Visible;
                 Find(dialog, "passcodeTxtBx").Text = _passcode;
-                ((Button)Find(dialog, "ok_btn")).PerformClick();
+                if (_passcode == null)
+                    dialog.Close();
+                else
+                    ((Button)Find(dialog, "ok_btn")).PerformClick();
             };
             typist.Start();
             tile.PerformClick();
@@ -133,6 +137,7 @@ namespace EvraBex.Tests
             Click("getSecurity_btn", () => Tiles[0] != tile);
             Assert.True(keptOpen);
             Assert.Contains(_entry, Log);
+            Assert.Equal(_passcode != null, Log.Contains("ActivateSecurity"));
             Assert.Equal(Color.FromName(_colour), tile.BackColor);
             Assert.Equal(Color.FromName(_colour), Tiles[0].BackColor);
         }
@@ -160,7 +165,11 @@ namespace EvraBex.Tests
         [InlineData("admin", true, "GetSensorList -> 0")]
         public void FailedRequestLeavesThePanelEmptyAndIsLogged(String _password, bool _unreachable, String _entry)
         {
-            RequestMaker.GetInstance().SetupCredentials("admin", _password, "127.0.0.1:" + (_unreachable ? FreePort() : port));
+            Environment.SetEnvironmentVariable("EVRABEX_PASSWORD", _password);
+            Environment.SetEnvironmentVariable("EVRABEX_PANEL", "127.0.0.1:" + (_unreachable ? FreePort() : port));
+            form.Dispose();
+            form = new MainForm();
+            form.Show();
             Click("getSensor_btn", () => Log.Length > 0);
             Assert.Empty(Tiles);
             Assert.StartsWith(_entry, Log);
